@@ -1,4 +1,3 @@
-using Jaltelio.Common.Hardware.Interfaces.Protocols.ProtocolCore.EventArguments;
 using Jaltelio.Common.Hardware.WaterMeter.Genesis.DataPackages.MeasurementRecords;
 
 namespace Jaltelio.Common.Hardware.WaterMeter.Genesis.DataPackages.EventArguments

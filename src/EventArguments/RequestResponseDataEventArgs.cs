@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Jaltelio.Common.Hardware.Interfaces.Protocols.ProtocolCore.EventArguments;
 
 namespace Jaltelio.Common.Hardware.WaterMeter.Genesis.DataPackages.EventArguments
 {
