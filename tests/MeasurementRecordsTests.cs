@@ -33,7 +33,8 @@ namespace Jaltelio.Common.Hardware.WaterMeter.Genesis.DataPackages.Tests
             var record = new CalibrationRecord
             {
                 Channel = 2, Validation = 7, TotalTimeOfFlightS = 0.5, DeltaTimeOfFlightS = 0.25,
-                DeltaVolumeRaw = 3, VolumeScaleRawPerMl = 4, VolumeFactorRawToQm = 5, DeltaVolumeQm = 6,
+                RawTotalTimeOfFlight = 22, RawDeltaTimeOfFlight = -23, DeltaVolumeRaw = 3,
+                VolumeScaleRawPerMl = 4, VolumeFactorRawToQm = 5, DeltaVolumeQm = 6,
                 AccuVolumeRaw = 8, VolumeCm = 9, OverflowVolumeCm = 10, SampleIntervalS = 11,
                 AmplitudeUpV = 12, AmplitudeDownV = 13, PulseWidthRatioUp = 14, PulseWidthRatioDown = 15,
                 TemperatureRaw = 16, TemperaturePowFactor = 17, TemperatureDegC = 18, TimeS = 19,
@@ -42,8 +43,9 @@ namespace Jaltelio.Common.Hardware.WaterMeter.Genesis.DataPackages.Tests
             };
 
             Assert.Equal(
-                "Channel=2,Validation=7,TotalTimeOfFlightS=0.5,DeltaTimeOfFlightS=0.25,DeltaVolumeRaw=3,"
-                + "VolumeScaleRawPerMl=4,VolumeFactorRawToQm=5,DeltaVolumeRaw=3,DeltaVolumeQm=6,AccuVolumeRaw=8,"
+                "Channel=2,Validation=7,TotalTimeOfFlightS=0.5,DeltaTimeOfFlightS=0.25,"
+                + "RawTotalTimeOfFlight=22,RawDeltaTimeOfFlight=-23,VolumeScaleRawPerMl=4,VolumeFactorRawToQm=5,"
+                + "DeltaVolumeRaw=3,DeltaVolumeQm=6,AccuVolumeRaw=8,"
                 + "VolumeCm=9,AccuDutOverflowVolumeCm=10,SampleIntervalS=11,AmplitudeUpV=12,AmplitudeDownV=13,"
                 + "PulseWidthRatioUp=14,PulseWidthRatioDown=15,TemperatureRaw=16,TemperaturePowFactor=17,"
                 + "TemperatureDegC=18,TimeS=19,OverflowTimeS=20,CRC=21,IsValid=True,"

@@ -49,7 +49,8 @@ namespace Jaltelio.Common.Hardware.WaterMeter.Genesis.DataPackages.MeasurementRe
             builder.Append(string.Format("TotalTimeOfFlightS={0}", TotalTimeOfFlightS)).Append(",");
             builder.Append(string.Format("DeltaTimeOfFlightS={0}", DeltaTimeOfFlightS)).Append(",");
 
-            builder.Append(string.Format("DeltaVolumeRaw={0}", DeltaVolumeRaw)).Append(",");
+            builder.Append(string.Format("RawTotalTimeOfFlight={0}", RawTotalTimeOfFlight)).Append(",");
+            builder.Append(string.Format("RawDeltaTimeOfFlight={0}", RawDeltaTimeOfFlight)).Append(",");
             builder.Append(string.Format("VolumeScaleRawPerMl={0}", VolumeScaleRawPerMl)).Append(",");
             builder.Append(string.Format("VolumeFactorRawToQm={0}", VolumeFactorRawToQm)).Append(",");
 
