@@ -15,7 +15,7 @@ namespace Jaltelio.Common.Hardware.WaterMeter.Genesis.DataPackages.MeasurementRe
         public override string ToString()
         {
             var builder = new StringBuilder();
-            builder = builder.Append(string.Format("VolumeCm={0}", VolumeCm)).Append(",");
+            builder.Append(string.Format("VolumeCm={0}", VolumeCm)).Append(",");
             builder.Append(string.Format("OverflowVolumeCm={0}", OverflowVolumeCm)).Append(",");
             builder.Append(string.Format("TimeS={0}", TimeS)).Append(",");
             builder.Append(string.Format("OverflowTimeS={0}", OverflowTimeS)).Append(",");
