@@ -20,7 +20,7 @@ namespace Jaltelio.Common.Hardware.WaterMeter.Genesis.DataPackages.EventArgument
         /// </summary>
         public object GetData()
         {
-            return (this.GetEventData());
+            return GetEventData();
         }
     }
 }
